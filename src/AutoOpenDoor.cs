@@ -2,6 +2,11 @@ using UnityEngine;
 [System.Serializable]
 public partial class AutoOpenDoor : MonoBehaviour
 {
+	public GameObject character;
+	public float distanceToOpen;
+	Animator anim;
+	int characterNearbyHash;
+
 	public AutoOpenDoor ()
 	{
 		distanceToOpen = 5;
